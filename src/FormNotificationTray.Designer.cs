@@ -60,7 +60,6 @@ namespace Daldedor.TfsWorkingOn.WinForm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 262);
             this.Name = "FormNotificationTray";
-            this.ShowInTaskbar = false;
             this.contextMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
 
